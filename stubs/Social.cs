@@ -1,0 +1,30 @@
+// Stand-in for Unity's Social API (UnityEngine.Social, UnityEngine.SocialPlatforms): it hands each
+// call to the active platform, which PlayGamesPlatform.Activate sets.
+using System;
+using UnityEngine.SocialPlatforms;
+
+namespace UnityEngine.SocialPlatforms
+{
+	public interface ILocalUser
+	{
+		void Authenticate(Action<bool> callback);
+	}
+
+	public interface ISocialPlatform
+	{
+		ILocalUser localUser { get; }
+		void ReportScore(long score, string board, Action<bool> callback);
+		void ShowLeaderboardUI();
+	}
+}
+
+namespace UnityEngine
+{
+	public static class Social
+	{
+		public static ISocialPlatform Active { get; set; }
+		public static ILocalUser localUser { get { return Active.localUser; } }
+		public static void ReportScore(long score, string board, Action<bool> callback) { Active.ReportScore(score, board, callback); }
+		public static void ShowLeaderboardUI() { Active.ShowLeaderboardUI(); }
+	}
+}
