@@ -92,6 +92,7 @@ namespace UnityEngine
 			foreach (GameObject g in nesneler.ToArray())
 				if (!g.korunur) Kaldir(g);
 			Application.loadedLevelName = ad;
+			RenderSettings.skybox = null;
 			kur();
 			return true;
 		}
