@@ -11,7 +11,9 @@ static class Program
 		Console.Write(oynatici.Goster());
 		string satir;
 		while (!oynatici.Bitti && (satir = Console.ReadLine()) != null)
-			if (satir.Trim() != "") Console.Write("> " + satir + "\n" + oynatici.Komut(satir));
+			if (satir.Trim() != "")
+				try { Console.Write("> " + satir + "\n" + oynatici.Komut(satir)); }
+				catch (FormatException) { Console.WriteLine("> " + satir + "\na number was expected"); }
 		// The end of the input closes the game, which saves PlayerPrefs as quitting does.
 		if (!oynatici.Bitti) Application.Quit();
 	}
