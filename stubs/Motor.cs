@@ -50,6 +50,9 @@ namespace UnityEngine
 
 		internal static void Yaz(string satir) { kayit.Add(satir); }
 
+		// Due at that scaled time, with room for the float frames' rounding.
+		static bool Geldi(double zaman) { return saat + 1e-4 >= zaman; }
+
 		static bool Canli(Component c) { return !c.yokEdildi && c.gameObject.aktif; }
 		static bool Calisir(Component c) { return c is Behaviour b && b.enabled && Canli(c) && c.uyandi; }
 
@@ -72,18 +75,19 @@ namespace UnityEngine
 				if (Canli(c) && !c.uyandi) { c.uyandi = true; Gonder(c, "Awake"); }
 			foreach (Component c in bilesenler.ToArray())
 				if (Calisir(c) && !c.basladi) { c.basladi = true; Gonder(c, "Start"); }
+			List<Component> baslamis = bilesenler.FindAll(c => c.basladi);
 			foreach (string mesaj in new[] { "FixedUpdate", "Update", "OnGUI" })
-				foreach (Component c in bilesenler.ToArray())
-					if (Calisir(c) && c.basladi) Gonder(c, mesaj);
+				foreach (Component c in baslamis)
+					if (Calisir(c)) Gonder(c, mesaj);
 
 			foreach (Cagri c in cagrilar.ToArray())
 				if (c.hedef.yokEdildi) cagrilar.Remove(c);
-				else if (saat + 1e-4 >= c.zaman && c.hedef.gameObject.aktif) { c.zaman += c.aralik; Gonder(c.hedef, c.ad); }
+				else if (Geldi(c.zaman) && c.hedef.gameObject.aktif) { c.zaman += c.aralik; Gonder(c.hedef, c.ad); }
 			foreach (Rutin r in rutinler.ToArray())
-				if (!Canli(r.hedef) || (saat + 1e-4 >= r.zaman && !r.Ilerle())) rutinler.Remove(r);
+				if (!Canli(r.hedef) || (Geldi(r.zaman) && !r.Ilerle())) rutinler.Remove(r);
 
 			foreach (var s in silinecekler.ToArray())
-				if (s.zaman <= saat + 1e-4) { silinecekler.Remove(s); Kaldir(s.nesne); }
+				if (Geldi(s.zaman)) { silinecekler.Remove(s); Kaldir(s.nesne); }
 
 			if (yuklenecek == null) return false;
 			string ad = yuklenecek;
