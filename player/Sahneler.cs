@@ -106,25 +106,32 @@ static class Sahneler
 		var l = (level2)Seviye(typeof(level2), out _);
 		l.sure = sureler[n - 1];
 		l.OyunSkoru = puanlar[n - 1];
-		for (int i = 1; i <= 5; i++)
-		{
-			var inci = Nesne("inci" + i, 0, 0, 3 * i);
-			inci.AddComponent<AudioSource>();
-			inci.AddComponent<Collider>();
-			inci.AddComponent<inciPuan>().scoreValue = Math.Max(5, l.OyunSkoru / 5);
-		}
+		Inciler(l.OyunSkoru);
 		Zombi(Nesne("zombi", 10, 0, 0)).AddComponent<EnemyMovement>();
 	}
 
 	static void Sonsuz(int n)
 	{
 		Nesne("level_s0" + n).AddComponent(typeof(level2).Assembly.GetType("level_s0" + n));
-		Seviye(typeof(levelSonsuz), out PlayerHealth can);
+		var l = (levelSonsuz)Seviye(typeof(levelSonsuz), out PlayerHealth can);
+		Inciler(l.OyunSkoru);
 		var em = Nesne("EnemyManager").AddComponent<EnemyManager>();
 		em.playerHealth = can;
 		em.enemy = Zombi(new GameObject("zombi", false));
 		em.enemy.AddComponent<EnemyMovementSonsuz>();
 		em.spawnPoints = new[] { Nesne("dogus1", 15, 0, 15).transform, Nesne("dogus2", -15, 0, 15).transform, Nesne("dogus3", 0, 0, -15).transform };
+	}
+
+	// A level's five pearls together are worth its needed points, and 5 each where none are needed.
+	static void Inciler(int oyunSkoru)
+	{
+		for (int i = 1; i <= 5; i++)
+		{
+			var inci = Nesne("inci" + i, 0, 0, 3 * i);
+			inci.AddComponent<AudioSource>();
+			inci.AddComponent<Collider>();
+			inci.AddComponent<inciPuan>().scoreValue = Math.Max(5, oyunSkoru / 5);
+		}
 	}
 
 	static GameObject Zombi(GameObject z)

@@ -229,7 +229,7 @@ namespace UnityEngine
 
 	public static class Mathf
 	{
-		public static float Round(float f) { return (float)Math.Round(f); }
+		public static float Round(float f) { return (float)Math.Round(f) + 0f; } // + 0 drops the sign of -0, as Unity prints "0"
 	}
 
 	public static class Random

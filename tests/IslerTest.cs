@@ -124,11 +124,13 @@ public class IslerTest
 		var o = Baslat("Level_s03", ("highscore103", 10));
 		Assert.Equal(103, Kayitli("Level"));
 		o.Komut("click oynat");
-		ScoreManager.score = 12;
-		o.Komut("wait 0.1");
-		Assert.Equal(12, PlayerPrefs.GetInt("highscore103"));
-		Assert.Equal(12, PlayGamesPlatform.skorlar[levelSonsuz.leaderboard_level_s03]);
-		Assert.Equal("Yeni Rekorunuz :12", Yazi("rekor"));
+		o.Komut("touch inci1");
+		o.Komut("touch inci2");
+		Assert.Equal("", Yazi("rekor"));
+		o.Komut("touch inci3");
+		Assert.Equal(15, PlayerPrefs.GetInt("highscore103"));
+		Assert.Equal(15, PlayGamesPlatform.skorlar[levelSonsuz.leaderboard_level_s03]);
+		Assert.Equal("Yeni Rekorunuz :15", Yazi("rekor"));
 		o.Komut("click tekrar");
 		Assert.Equal("Level_s03", Application.loadedLevelName);
 		Assert.Equal("0", Yazi("skor"));

@@ -14,6 +14,7 @@ public class KurallarTest
 		Assert.False(Acik("gameovercanvas"));
 		o.Komut("wait 1.5");
 		Assert.Equal("Time's Up !! - You Lost-", Yazi("sure_bt_txt"));
+		Assert.Equal("0", Yazi("zamanlayici"));
 		Assert.True(Acik("gameovercanvas"));
 		Assert.Equal(0f, Time.timeScale);
 	}
