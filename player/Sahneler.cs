@@ -153,7 +153,7 @@ static class Sahneler
 		oyuncu.AddComponent<Collider>();
 		var silah = Nesne("silah", 0, 1, 0);
 		silah.tag = "silah";
-		silah.AddComponent<AudioSource>();
+		silah.AddComponent<AudioSource>().clip = new AudioClip { length = 1f }; // the weapon's sound, a blank second
 		silah.AddComponent<ses>();
 		var skor = Nesne("skor").AddComponent<Text>();
 		skor.text = "0";

@@ -34,6 +34,7 @@ namespace UnityEngine
 		static readonly Dictionary<(Type, string), MethodInfo> mesajlar = new Dictionary<(Type, string), MethodInfo>();
 
 		internal static double saat;   // scaled seconds since the player started
+		internal static double gercekSaat;   // the same, unscaled
 		internal static string yuklenecek;
 		internal static bool cikildi;
 
@@ -42,7 +43,7 @@ namespace UnityEngine
 		{
 			foreach (GameObject g in nesneler.ToArray()) Kaldir(g);
 			cagrilar.Clear(); rutinler.Clear(); silinecekler.Clear(); kayit.Clear();
-			saat = 0; yuklenecek = null; cikildi = false;
+			saat = gercekSaat = 0; yuklenecek = null; cikildi = false;
 			Time.timeScale = 1f; AudioListener.volume = 1f; RenderSettings.skybox = null;
 			Input.tutulan = null; GUI.basilan = null; Application.loadedLevelName = null;
 			PlayerPrefs.Yenile();
@@ -70,6 +71,7 @@ namespace UnityEngine
 		{
 			Time.deltaTime = sure * Time.timeScale;
 			saat += Time.deltaTime;
+			gercekSaat += sure;
 			GUI.cizilen.Clear();
 			foreach (Component c in bilesenler.ToArray())
 				if (Canli(c) && !c.uyandi) { c.uyandi = true; Gonder(c, "Awake"); }

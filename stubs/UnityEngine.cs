@@ -126,7 +126,11 @@ namespace UnityEngine
 	public class Collider : Component { }
 	public class Camera : Behaviour { }
 	public class Canvas : Behaviour { }
-	public class AudioClip : Object { }
+	// The game's sounds aren't here: a clip is blank, and only its length counts.
+	public class AudioClip : Object
+	{
+		public float length { get; internal set; }
+	}
 
 	public class Light : Behaviour
 	{
@@ -136,7 +140,11 @@ namespace UnityEngine
 	public class AudioSource : Behaviour
 	{
 		internal int calma;
-		public void Play() { calma++; }
+		internal double bitis;
+		public AudioClip clip;
+		// Plays on in unscaled time, as Unity's sound goes on through a pause.
+		public bool isPlaying { get { return Motor.gercekSaat < bitis; } }
+		public void Play() { calma++; bitis = Motor.gercekSaat + (clip != null ? clip.length : 0f); }
 		public void PlayOneShot(AudioClip clip) { calma++; }
 	}
 

@@ -99,7 +99,10 @@ public class IslerTest
 	{
 		var o = Baslat("Level_02", ("highscore1", 3));
 		Assert.Equal(2, Kayitli("Level"));
-		o.Komut("wait 1");
+		// The weapon's one-second sound plays through before it starts again, not anew each frame.
+		Assert.Contains("silah (0, 1, 0) | sound played", o.Komut("wait 0.5"));
+		Assert.DoesNotContain("silah (0, 1, 0) | sound played", o.Komut("wait 0.3"));
+		Assert.Contains("silah (0, 1, 0) | sound played", o.Komut("wait 0.3"));
 		Assert.Equal("90", Yazi("zamanlayici"));
 		Assert.False(Acik("sonraki_bolum"));
 		o.Komut("click oynat");

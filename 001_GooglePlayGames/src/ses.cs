@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Calls Play on its own AudioSource every frame, after Start fetches it.
+/// Plays its own AudioSource, after Start fetches it, and again each time it has played through.
 /// </summary>
 public class ses : MonoBehaviour
 {
@@ -16,7 +16,7 @@ public class ses : MonoBehaviour
 	// Update is called once per frame
 	void Update ()
 	{
-	    sesler.Play();
+	    if (!sesler.isPlaying) sesler.Play();
 
         
 	}
