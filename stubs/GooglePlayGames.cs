@@ -1,7 +1,6 @@
 // Stand-in for the Google Play Games plugin, a sign-in and leaderboard service that can't be had
 // here: a local player signs in, and each leaderboard keeps the highest score reported to it.
-// The plugin's own types that its files in 001_GooglePlayGames/src name, and no job calls, are
-// declared empty below.
+// The plugin's own types that its files in src/ name, and no job calls, are declared empty below.
 using System;
 using System.Collections.Generic;
 using System.Linq;
