@@ -458,10 +458,10 @@ public class level2 : MonoBehaviour {
     {
         // The stored record is read back from the label that Awake filled, not from PlayerPrefs,
         // so EskiHighSkor must still hold the value loaded for the current Level.
-        int a = int.Parse(EskiHighSkor.text);
+        int oldHighscore = int.Parse(EskiHighSkor.text);
         // Only a strictly higher score replaces the record; an equal score leaves it and the rekor
         // label unchanged.
-        if (newHighscore > a)
+        if (newHighscore > oldHighscore)
         {
             if (PlayerPrefs.GetInt("DilSecimi") == 0)
             {
