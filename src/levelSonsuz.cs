@@ -80,73 +80,73 @@ public class levelSonsuz : MonoBehaviour {
         if (PlayerPrefs.GetInt("Level") == 1)
         {
             
-            EskiHighSkor.text = PlayerPrefs.GetInt("highscore").ToString();;
+            EskiHighSkor.text = PlayerPrefs.GetInt("highscore").ToString();
 
         }
           if (PlayerPrefs.GetInt("Level") == 2)
         {
             
-            EskiHighSkor.text = PlayerPrefs.GetInt("highscore1").ToString();;
+            EskiHighSkor.text = PlayerPrefs.GetInt("highscore1").ToString();
 
         }
 
           if (PlayerPrefs.GetInt("Level") == 3)
         {
             
-            EskiHighSkor.text = PlayerPrefs.GetInt("highscore2").ToString();;
+            EskiHighSkor.text = PlayerPrefs.GetInt("highscore2").ToString();
 
         }
 
           if (PlayerPrefs.GetInt("Level") == 4)
         {
             
-            EskiHighSkor.text = PlayerPrefs.GetInt("highscore3").ToString();;
+            EskiHighSkor.text = PlayerPrefs.GetInt("highscore3").ToString();
 
         }
 
           if (PlayerPrefs.GetInt("Level") == 5)
           {
             
-              EskiHighSkor.text = PlayerPrefs.GetInt("highscore4").ToString();;
+              EskiHighSkor.text = PlayerPrefs.GetInt("highscore4").ToString();
 
           }
 
           if (PlayerPrefs.GetInt("Level") == 6)
           {
             
-              EskiHighSkor.text = PlayerPrefs.GetInt("highscore5").ToString();;
+              EskiHighSkor.text = PlayerPrefs.GetInt("highscore5").ToString();
 
           }
           if (PlayerPrefs.GetInt("Level") == 7)
           {
             
-              EskiHighSkor.text = PlayerPrefs.GetInt("highscore6").ToString();;
+              EskiHighSkor.text = PlayerPrefs.GetInt("highscore6").ToString();
 
           }
 
           if (PlayerPrefs.GetInt("Level") == 101)
           {
             
-              EskiHighSkor.text = PlayerPrefs.GetInt("highscore101").ToString();;
+              EskiHighSkor.text = PlayerPrefs.GetInt("highscore101").ToString();
 
           }
 
           if (PlayerPrefs.GetInt("Level") == 102)
           {
             
-              EskiHighSkor.text = PlayerPrefs.GetInt("highscore102").ToString();;
+              EskiHighSkor.text = PlayerPrefs.GetInt("highscore102").ToString();
 
           }
           if (PlayerPrefs.GetInt("Level") == 103)
           {
             
-              EskiHighSkor.text = PlayerPrefs.GetInt("highscore103").ToString();;
+              EskiHighSkor.text = PlayerPrefs.GetInt("highscore103").ToString();
 
           }
           if (PlayerPrefs.GetInt("Level") == 104)
           {
             
-              EskiHighSkor.text = PlayerPrefs.GetInt("highscore104").ToString();;
+              EskiHighSkor.text = PlayerPrefs.GetInt("highscore104").ToString();
 
           }
 
@@ -511,7 +511,7 @@ public class levelSonsuz : MonoBehaviour {
     void StoreHighscore(int newHighscore)
     {
         // Throws if EskiHighSkor does not hold an integer.
-        int oldHighscore = int.Parse(EskiHighSkor.text); ;
+        int oldHighscore = int.Parse(EskiHighSkor.text);
 
 
         if (newHighscore > oldHighscore)
