@@ -10,7 +10,7 @@ public class dilSecimi : MonoBehaviour {
            // The int written here is the index read back by anaSahne: 0 Turkish, 1 English, 2
            // Russian.
            PlayerPrefs.SetInt("DilSecimi", 0);
-           // Saving before the load means the next scene's Start reads the new choice.
+           // Setting it before the load means the next scene's Start reads the new choice.
            Application.LoadLevel("clair");
         }
         if(GUI.Button(new Rect(10, 60, 300, 40), "English"))

@@ -55,7 +55,7 @@ public class gecegunduz : MonoBehaviour {
         // Dusk is three times SunSetStart; with defaults sunset starts at 60 s and fading stops at
         // 180 s.
         Dusk = SunSetStart + (SunSetStart * 2);
-        // Dawn sits 1% before sunrise; with defaults 420 s versus 414 s.
+        // Dawn sits 1% before sunrise; with defaults 420 s versus 415.8 s.
         Dawn = SunRiseStart - (SunRiseStart / 100);
  
     }
